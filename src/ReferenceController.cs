@@ -1,0 +1,5 @@
+public class ReferenceController
+{
+    public class MapImagePosition { }
+    public class AddressInfo { }
+}
